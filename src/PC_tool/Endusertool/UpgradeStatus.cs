@@ -1,0 +1,9 @@
+namespace Endusertool
+{
+    enum UpgradeStatus
+    {
+        Started,
+        Completed,
+        Failed
+    }
+}

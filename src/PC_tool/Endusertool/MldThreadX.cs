@@ -46,7 +46,7 @@ namespace Endusertool
 
         static public void updateProgress(int prog)
         {
-            UpgradeEventArgs s = new UpgradeEventArgs(prog); ;
+            UpgradeEventArgs s = new UpgradeEventArgs(prog);
 
 
             if (UpgradeProgressChanged != null)
